@@ -1,0 +1,77 @@
+using Admin.NET.Core;
+
+namespace Lanvirex.Core.Entity
+{
+    ///<summary>
+    ///循环盘点条码明细
+    ///</summary>
+    [SugarTable(null, "循环盘点条码明细")]
+    public  class ProjStockCycleBarcodeEntry : EntryEntityBase
+    {
+        /// <summary>
+        /// 条码档案Id
+        /// </summary>
+        [SugarColumn(ColumnDescription = "条码档案Id")]
+        public  long BarcodeId { get; set; }
+
+        /// <summary>
+        /// 条码档案   
+        /// </summary>
+        [Navigate(NavigateType.OneToOne, nameof(BarcodeId))]
+        [CustomSerializeFields(TargetSerializeFieldsWhiteList =
+            new string[] { 
+                "Id",
+                "Barcode",
+                "Status",
+                "PackageNo"
+            }
+            ,ApplyQueryFilter =false)]
+        public  BdBarcode Barcode { get; set; }
+
+        /// <summary>
+        /// 容器Id
+        /// </summary>
+        [SugarColumn(ColumnDescription = "容器Id")]
+        public  long? ContainerId { get; set; }
+
+        /// <summary>
+        /// 容器档案   
+        /// </summary>
+        [Navigate(NavigateType.OneToOne, nameof(ContainerId))]
+        [CustomSerializeFields(TargetSerializeFieldsWhiteList =new string[] {nameof(BdContainer.Id),nameof(BdContainer.Number) },ApplyQueryFilter=false)]
+        public  BdContainer Container { get; set; }
+
+        /// <summary>
+        /// 物料Id
+        /// </summary>
+        [SugarColumn(ColumnDescription = "物料Id")]
+        public  long MaterialId { get; set; }
+
+        /// <summary>
+        /// 物料   
+        /// </summary>
+        [Navigate(NavigateType.OneToOne, nameof(MaterialId))]
+        [CustomSerializeFields(ApplyQueryFilter = true)]
+        public  BdMaterial Material { get; set; }
+
+        /// <summary>
+        /// 批号
+        /// </summary>
+        [SugarColumn(ColumnDescription = "批号", Length = 100)]
+        public  string BatchNo { get; set; }
+
+
+        /// <summary>
+        /// 批次档案   
+        /// </summary>
+        [Navigate(NavigateType.Dynamic, "[{m:\"BatchNo\",c:\"BatchNo\"},{m:\"MaterialId\",c:\"MaterialId\"}]")]
+        [CustomSerializeFields(TargetSerializeFieldsWhiteList = new string[] { nameof(BdBatchFile.Id), nameof(BdBatchFile.BatchNo) }, ApplyQueryFilter = false)]
+        public  BdBatchFile BatchFile { get; set; }
+
+        /// <summary>
+        /// 数量
+        /// </summary>
+        [SugarColumn(ColumnDescription = "数量")]
+        public  decimal Qty { get; set; }
+    }
+}

@@ -1,0 +1,95 @@
+using SqlSugar;
+using Admin.NET.Core;
+
+namespace Lanvirex.Core.Entity;
+
+/// <summary>
+/// 外部系统同步推送日志实体
+/// </summary>
+[SugarIndex("index_{table}_N", nameof(Number), OrderByType.Asc)]
+[SugarIndex("index_{table}_B", nameof(BillNo), OrderByType.Asc)]
+[SugarTable(null, "外部系统同步推送日志")]
+[LogTable]
+public class EsSyncPushLog : EntityTenant
+{
+    #region 编码
+    /// <summary>
+    /// 编码
+    /// </summary>
+    [SugarColumn(ColumnDescription = "编码", Length = 255)]
+    public string Number { get; set; }
+    #endregion
+
+    #region 外部系统类型
+    /// <summary>
+    /// 外部系统的类型
+    /// </summary>
+    [SugarColumn(ColumnDescription = "外部系统类型", Length = 255)]
+    public string EsType { get; set; }
+    #endregion
+
+    #region 业务对象Key
+    /// <summary>
+    /// 业务对象Key
+    /// </summary>
+    [SugarColumn(ColumnDescription = "业务对象Key", Length = 255)]
+    public string BizKey { get; set; }
+    #endregion
+
+    #region 单据编号
+    /// <summary>
+    /// 单据编号
+    /// </summary>
+    [SugarColumn(ColumnDescription = "单据编号", Length = 255)]
+    public string BillNo { get; set; }
+    #endregion
+
+    #region 提交参数
+    /// <summary>
+    /// 提交参数
+    /// </summary>
+    [SugarColumn(ColumnDescription = "提交参数", ColumnDataType = "varcharmax,longtext,text,clob")]
+    public string Param { get; set; }
+    #endregion
+
+    #region 结果
+    /// <summary>
+    /// 结果
+    /// </summary>
+    [SugarColumn(ColumnDescription = "结果", ColumnDataType = "varcharmax,longtext,text,clob")]
+    public string Result { get; set; }
+    #endregion
+
+    #region 消息
+    /// <summary>
+    /// 消息
+    /// </summary>
+    [SugarColumn(ColumnDescription = "消息", ColumnDataType = "varcharmax,longtext,text,clob")]
+    public string Message { get; set; }
+    #endregion
+
+    #region 是否保存成功
+    /// <summary>
+    /// 是否保存成功
+    /// </summary>
+    [SugarColumn(ColumnDescription = "是否保存成功")]
+    public bool IsSuccess { get; set; }
+    #endregion
+
+    #region 保存单据内码
+    /// <summary>
+    /// 保存单据内码
+    /// </summary>
+    [SugarColumn(ColumnDescription = "保存单据内码", Length = 500)]
+    public string TargetBillId { get; set; }
+    #endregion
+
+    #region 保存单据编码
+    /// <summary>
+    /// 保存单据编码
+    /// </summary>
+    [SugarColumn(ColumnDescription = "保存单据编码", Length = 500)]
+    public string TargetBillNo { get; set; }
+    #endregion
+
+}
