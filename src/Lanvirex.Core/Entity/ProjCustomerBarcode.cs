@@ -6,7 +6,7 @@ namespace Lanvirex.Core.Entity;
 /// 条码档案
 /// </summary>
 [SugarTable(null, "客户打标条码档案")]
-public class ProjCustomerBarcode : BarBarcode
+public class ProjCustomerBarcode : BdBarcode
 {
   
 }

@@ -180,7 +180,7 @@ namespace Lanvirex.Core.Entity
         /// </summary>
         [SugarColumn(ColumnDescription = "明细备注", Length = 255)]
         public  string EntryMemo { get; set; }
-        [Navigate(NavigateType.OneToMany, nameof(RelEntryId))]
+        [Navigate(NavigateType.OneToMany, nameof(StkAdjustmentBarcodeEntry.RelEntryId))]
         public List<StkAdjustmentBarcodeEntry> BarcodeEntries { get; set; }
     }
 }

@@ -223,7 +223,7 @@ namespace Lanvirex.Core.Entity
         /// <summary>
         /// 条码明细
         /// </summary>
-        [Navigate(NavigateType.OneToMany, nameof(RelEntryId))]
+        [Navigate(NavigateType.OneToMany, nameof(StkTransferBarcodeEntry.RelEntryId))]
         public List<StkTransferBarcodeEntry> BarcodeEntries { get; set; }
 
     }

@@ -19,7 +19,7 @@ namespace Lanvirex.Core.Entity
         /// 条码档案
         /// </summary>
         [Navigate(NavigateType.OneToOne, nameof(BarcodeId))]
-        public BarBarcode Barcode { get; set; }
+        public BdBarcode Barcode { get; set; }
         #endregion
 
         #region 是否复核

@@ -1,0 +1,8 @@
+namespace Lanvirex.Core.Enum;
+
+/// <summary>
+/// 业务状态
+/// </summary>
+public enum QmInspectionReportStatus
+{
+}

@@ -1,0 +1,8 @@
+namespace Lanvirex.Core.Enum.Proj;
+
+/// <summary>
+/// 特例类型
+/// </summary>
+public enum SpecialCaseType
+{
+}
