@@ -1,6 +1,7 @@
 using System.Reflection;
 using Admin.NET.Core;
 using Lanvirex.Core.Entity;
+using Lanvirex.Core.SeedData;
 using Lanvirex.DbInit;
 using Microsoft.Data.Sqlite;
 using SqlSugar;
@@ -12,13 +13,14 @@ public sealed class DbInitializerTests : IDisposable
     private readonly string _folder = Directory.CreateTempSubdirectory().FullName;
     private readonly SqliteConnection _main;
     private readonly SqliteConnection _log;
+    private readonly int _seedRows;
 
     public DbInitializerTests()
     {
         _main = Open("main.db");
         _log = Open("log.db");
         DbInitializer.CreateTables(_main, _log);
-        DbInitializer.StoreSeeds(_main, _log);
+        _seedRows = DbInitializer.StoreSeeds(_main, _log);
     }
 
     [Fact]
@@ -58,6 +60,16 @@ public sealed class DbInitializerTests : IDisposable
         DbInitializer.StoreSeeds(_main, _log);
 
         Assert.Equal(menus, Strings(_main, "select Id from SysMenu"));
+    }
+
+    [Fact]
+    public void EverySeededMenuIsStoredUnderAStoredMenu()
+    {
+        var seeded = new BarSysMenuSeedData().HasData().Count() + new ProjMenuSeedData().HasData().Count();
+
+        Assert.Equal(seeded, _seedRows);
+        Assert.Equal(seeded.ToString(), Strings(_main, "select count(*) from SysMenu").Single());
+        Assert.Empty(Strings(_main, "select Id from SysMenu where Pid <> 0 and Pid not in (select Id from SysMenu)"));
     }
 
     private static bool HasTable(SqliteConnection connection, string table) =>
