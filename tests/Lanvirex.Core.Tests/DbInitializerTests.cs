@@ -38,6 +38,9 @@ public sealed class DbInitializerTests : IDisposable
         Assert.Contains("Barcode", columns);
         Assert.DoesNotContain("Material", columns);
         Assert.DoesNotContain("EsSrcBillNo", columns);
+        Assert.Equal(new[] { "text", "integer", "numeric", "integer" }, Strings(_main, "select lower(type) from pragma_table_info('BdBarcode') where name in ('Id', 'Barcode', 'Qty', 'Status') order by name"));
+        Execute(_main, "insert into ProjDelivery (Id) values (1)");
+        Assert.Equal("0", Strings(_main, "select IsConfirmed from ProjDelivery").Single());
         Assert.Equal(new[] { "MaterialId", "BatchNo" }, Strings(_main, "select name from pragma_index_info('index_BdBarcode_MB') order by seqno"));
     }
 
