@@ -1,5 +1,5 @@
 // Stand-in for SqlSugar (the ORM, not served here): only the attributes, enums and constant that src/ uses.
-// The attributes keep the values that they are given, for the host to read; they hold no other logic.
+// The attributes keep only the values that the start reads; they hold no other logic.
 namespace SqlSugar;
 
 /// <summary>
@@ -11,12 +11,9 @@ public class SugarTable : Attribute
     public SugarTable(string tableName, string tableDescription)
     {
         TableName = tableName;
-        TableDescription = tableDescription;
     }
 
     public string TableName { get; }
-
-    public string TableDescription { get; }
 }
 
 /// <summary>
@@ -69,8 +66,7 @@ public class SugarIndex : Attribute
 
 public enum OrderByType
 {
-    Asc,
-    Desc
+    Asc
 }
 
 /// <summary>
@@ -81,13 +77,7 @@ public class Navigate : Attribute
 {
     public Navigate(NavigateType navigateType, string name)
     {
-        NavigateType = navigateType;
-        Name = name;
     }
-
-    public NavigateType NavigateType { get; }
-
-    public string Name { get; }
 }
 
 public enum NavigateType
