@@ -198,7 +198,7 @@ public class BdBarcodeLog : EntityTenant
     /// <summary>
     /// 原条码档案数据Json
     /// </summary>
-    [SugarColumn(ColumnDescription = "原条码档案数据Json", ColumnDataType = "varcharmax,longtext,text,clob")]
+    [SugarColumn(ColumnDescription = "原条码档案数据Json", ColumnDataType = StaticConfig.CodeFirst_BigString)]
     public string OriginBarcodeJson { get; set; }
 
     /// <summary>

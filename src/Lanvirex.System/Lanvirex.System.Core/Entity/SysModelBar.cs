@@ -26,6 +26,6 @@ public class SysModelBar : EntityBase
     /// <summary>
     /// 模型内容
     /// </summary>
-    [SugarColumn(ColumnDescription = "模型内容", ColumnDataType = "varcharmax,longtext,text,clob")]
+    [SugarColumn(ColumnDescription = "模型内容", ColumnDataType = StaticConfig.CodeFirst_BigString)]
     public string ModelContent { get; set; }
 }

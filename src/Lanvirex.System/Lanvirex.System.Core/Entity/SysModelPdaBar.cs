@@ -25,6 +25,6 @@ public class SysModelPdaBar : EntityBase
     /// <summary>
     /// 模型内容
     /// </summary>
-    [SugarColumn(ColumnDescription = "模型内容", ColumnDataType = "varcharmax,longtext,text,clob")]
+    [SugarColumn(ColumnDescription = "模型内容", ColumnDataType = StaticConfig.CodeFirst_BigString)]
     public string ModelContent { get; set; }
 }

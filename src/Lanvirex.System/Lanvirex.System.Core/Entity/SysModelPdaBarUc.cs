@@ -19,7 +19,7 @@ public class SysModelPdaBarUc : EntityBase
     /// <summary>
     /// 模型内容
     /// </summary>
-    [SugarColumn(ColumnDescription = "模型内容", ColumnDataType = "varcharmax,longtext,text,clob")]
+    [SugarColumn(ColumnDescription = "模型内容", ColumnDataType = StaticConfig.CodeFirst_BigString)]
     public string ModelContent { get; set; }
 
     /// <summary>

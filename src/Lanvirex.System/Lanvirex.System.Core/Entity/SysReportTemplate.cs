@@ -31,6 +31,6 @@ public class SysReportTemplate : EntityTenant
     /// <summary>
     /// 模板 Json
     /// </summary>
-    [SugarColumn(ColumnDescription = "模板 Json",ColumnDataType = "varcharmax,longtext,text,clob")]
+    [SugarColumn(ColumnDescription = "模板 Json",ColumnDataType = StaticConfig.CodeFirst_BigString)]
     public string Json { get; set; }
 }

@@ -89,7 +89,7 @@ public class QmInspectPlanEntry : EntryEntityBase
     /// <summary>
     /// 图片
     /// </summary>
-    [SugarColumn(ColumnDescription = "图片", ColumnDataType = "varcharmax,longtext,text,clob")]
+    [SugarColumn(ColumnDescription = "图片", ColumnDataType = StaticConfig.CodeFirst_BigString)]
     public string Image { get; set; }
 
     /// <summary>

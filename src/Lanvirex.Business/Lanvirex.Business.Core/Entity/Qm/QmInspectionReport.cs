@@ -208,13 +208,13 @@ public class QmInspectionReport : BillEntityBase
     /// <summary>
     /// 不良图片
     /// </summary>
-    [SugarColumn(ColumnDescription = "不良图片", ColumnDataType = "varcharmax,longtext,text,clob")]
+    [SugarColumn(ColumnDescription = "不良图片", ColumnDataType = StaticConfig.CodeFirst_BigString)]
     public string DefectiveImage { get; set; }
 
     /// <summary>
     /// 不良图片Id
     /// </summary>
-    [SugarColumn(ColumnDescription = "不良图片Id", ColumnDataType = "varcharmax,longtext,text,clob")]
+    [SugarColumn(ColumnDescription = "不良图片Id", ColumnDataType = StaticConfig.CodeFirst_BigString)]
     public string DefectiveImageId { get; set; }
 
 

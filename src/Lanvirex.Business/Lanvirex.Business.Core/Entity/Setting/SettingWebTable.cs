@@ -18,7 +18,7 @@ public class SettingWebTable : EntityTenant
     /// <summary>
     /// JSON
     /// </summary>
-    [SugarColumn(ColumnDescription = "JSON", ColumnDataType = "varcharmax,longtext,text,clob")]
+    [SugarColumn(ColumnDescription = "JSON", ColumnDataType = StaticConfig.CodeFirst_BigString)]
     public string Json { get; set; }
 
     /// <summary>
